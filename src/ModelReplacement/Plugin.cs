@@ -97,7 +97,7 @@ namespace ModelReplacement
             Harmony harmony = new Harmony("DeadCompany");
             harmony.PatchAll();
 
-            Logger.LogInfo(string.Format("Plugin DeadCompany is loaded!"));
+            Logger.LogInfo("Plugin DeadCompany is loaded!");
         }
     }
 }
