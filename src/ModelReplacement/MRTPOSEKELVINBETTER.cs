@@ -1,11 +1,4 @@
 using UnityEngine;
-using ModelReplacement;
-using System.Numerics;
-using static BepInEx.BepInDependency;
-using BepInEx;
-using HarmonyLib;
-using BepInEx.Configuration;
-using System.Security.Cryptography.X509Certificates;
 
 namespace ModelReplacement
 {
